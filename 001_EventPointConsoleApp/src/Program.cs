@@ -55,13 +55,14 @@ namespace EventPoint.ConsoleApp
                 // an empty line does.
                 while (!string.IsNullOrEmpty((evt = Console.ReadLine())))
                 {
-                    EventPoint.Data.EventMessage eventMsg = new EventPoint.Data.EventMessage();
+                    EventPoint.Common.EventMessage eventMsg = new EventPoint.Common.EventMessage();
                     // Casting Ticks to int keeps only the low 32 bits, so IDs can be negative and
                     // repeat roughly every seven minutes.
                     eventMsg.ID = (int) DateTime.Now.Ticks;
                     eventMsg.Message = evt;
                     eventMsg.Originator = "Console App";
                     eventMsg.Priority = "0";
+                    channel.RegisterAlert(eventMsg);
                 }
             }
 #pragma warning disable 0168
