@@ -86,8 +86,9 @@ namespace Microsoft.ServiceBus
         {
             string folder = Folder(address);
             Directory.CreateDirectory(folder);
-            string record = Path.Combine(folder, Guid.NewGuid().ToString("N"));
-            File.WriteAllText(record, local.ToString());
+            string record = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".url");
+            File.WriteAllText(record + ".new", local.ToString());
+            File.Move(record + ".new", record);
             lock (ownRecords) ownRecords.Add(record);
             return record;
         }
@@ -99,10 +100,18 @@ namespace Microsoft.ServiceBus
             File.Delete(record);
         }
 
-        public static string[] Listeners(Uri address)
+        // Each listener's record and local URL.
+        public static List<KeyValuePair<string, string>> Listeners(Uri address)
         {
+            var listeners = new List<KeyValuePair<string, string>>();
             string folder = Folder(address);
-            return Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
+            if (Directory.Exists(folder))
+                foreach (string record in Directory.GetFiles(folder, "*.url"))
+                {
+                    try { listeners.Add(new KeyValuePair<string, string>(record, File.ReadAllText(record))); }
+                    catch (IOException) { } // closed meanwhile
+                }
+            return listeners;
         }
     }
 
@@ -156,14 +165,14 @@ namespace Microsoft.ServiceBus
         {
             var body = new MemoryStream();
             encoder.WriteMessage(message, body);
-            string[] listeners = RelayRegistry.Listeners(via);
-            if (!multicast && listeners.Length == 0)
+            List<KeyValuePair<string, string>> listeners = RelayRegistry.Listeners(via);
+            if (!multicast && listeners.Count == 0)
                 throw new EndpointNotFoundException("No service is listening at " + via + ".");
 
             Message reply = null;
-            foreach (string record in multicast ? listeners : listeners.Take(1))
+            foreach (KeyValuePair<string, string> listener in multicast ? listeners : listeners.Take(1))
             {
-                var request = (HttpWebRequest)WebRequest.Create(File.ReadAllText(record));
+                var request = (HttpWebRequest)WebRequest.Create(listener.Value);
                 request.Method = "POST";
                 request.ContentType = encoder.ContentType;
                 request.Timeout = (int)Math.Min(timeout.TotalMilliseconds, int.MaxValue);
@@ -180,7 +189,7 @@ namespace Microsoft.ServiceBus
                     if (response == null)
                     {
                         // The listener's process is gone: strike it off, as the relay does.
-                        RelayRegistry.Remove(record);
+                        RelayRegistry.Remove(listener.Key);
                         if (!multicast) throw new EndpointNotFoundException("No service is listening at " + via + ".", e);
                         continue;
                     }
