@@ -15,14 +15,12 @@ namespace Tests
         readonly List<string> lines = new List<string>();
 
         // folder: the project's folder at the repository's root; exe: the program's file name.
-        public ProgramProcess(string folder, string exe, string arguments = "")
+        public ProgramProcess(string folder, string exe) : this(PathOf(folder, exe)) { }
+
+        public ProgramProcess(string path)
         {
-            string testBin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
-            string configuration = Path.GetFileName(Path.GetDirectoryName(testBin));
-            string root = Path.GetFullPath(Path.Combine(testBin, "../../../.."));
-            string path = Path.Combine(root, folder, "bin", configuration, "net48", exe);
             Assert.True(File.Exists(path), path + " is not built");
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + path + "\" " + arguments) {
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + path + "\"") {
                 UseShellExecute = false, RedirectStandardInput = true,
                 RedirectStandardOutput = true, RedirectStandardError = true,
                 WorkingDirectory = Path.GetDirectoryName(path) });
@@ -30,6 +28,14 @@ namespace Tests
             process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (lines) { lines.Add(e.Data); Monitor.PulseAll(lines); } };
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
+        }
+
+        public static string PathOf(string folder, string exe)
+        {
+            string testBin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            string configuration = Path.GetFileName(Path.GetDirectoryName(testBin));
+            string root = Path.GetFullPath(Path.Combine(testBin, "../../../.."));
+            return Path.Combine(root, folder, "bin", configuration, "net48", exe);
         }
 
         public string Output { get { lock (lines) return string.Join("\n", lines); } }
