@@ -25,11 +25,6 @@ namespace Microsoft.ServiceBus
 
         public override BindingElement Clone() { return new RelayTransportBindingElement(multicast); }
 
-        public override T GetProperty<T>(BindingContext context)
-        {
-            return context.GetInnerProperty<T>();
-        }
-
         public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
         {
             return typeof(TChannel) == typeof(IRequestChannel);
