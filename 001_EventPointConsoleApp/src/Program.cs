@@ -64,6 +64,8 @@ namespace EventPoint.ConsoleApp
                     eventMsg.Priority = "0";
                     channel.RegisterAlert(eventMsg);
                 }
+                channelFactory.Close();
+                host.Close();
             }
 #pragma warning disable 0168
             catch (Exception expection)
