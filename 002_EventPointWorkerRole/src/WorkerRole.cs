@@ -77,6 +77,8 @@ namespace EventPoint_WorkerRole
 
                 var channel = channelFactory.CreateChannel();
                 channel.RegisterAlert(eventMsg);                                 //Client calling the SBRelay
+                ((ICommunicationObject)channel).Close();
+                channelFactory.Close();
             }
             catch (Exception)
             {
