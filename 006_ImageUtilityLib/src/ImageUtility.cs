@@ -43,10 +43,12 @@ namespace ImageUtilityLib
             else
             {
                 x = (int)(currentImage.Width - textSize.Width) / 2;
-                // For example, (600 + 20) / 2 gives y = 310.
-                y = (int)(currentImage.Height + textSize.Height) / 2;
+                // For example, (600 - 20) / 2 gives y = 290.
+                y = (int)(currentImage.Height - textSize.Height) / 2;
             }
             graphics.DrawString(watermarkText, watermarkFont, watermarkBrush, new Point(x,y));
+            watermarkBrush.Dispose();
+            graphics.Dispose();
             return currentImage;
         }
 
@@ -139,6 +141,7 @@ namespace ImageUtilityLib
                 NewImage.Save(ImgMemoryStream, ImageFormat.Wmf);
             }
 
+            NewImage.Dispose();
             return ImgMemoryStream.ToArray();
         }
 
@@ -148,17 +151,18 @@ namespace ImageUtilityLib
             var pass = fileName;
             var extension = System.IO.Path.GetExtension(pass);
 
-            // The match is case-sensitive. ".JPG", ".jpeg" and a missing extension all fall
-            // through to Bmp.
-            switch (extension)
+            // The match ignores case; a missing or unknown extension falls through to Bmp.
+            switch (extension?.ToLowerInvariant())
             {
                 case ".jpg":
+                case ".jpeg":
                     return System.Drawing.Imaging.ImageFormat.Jpeg;
 
                 case ".gif":
                     return System.Drawing.Imaging.ImageFormat.Gif;
 
                 case ".tif":
+                case ".tiff":
                     return System.Drawing.Imaging.ImageFormat.Tiff;
 
                 case ".bmp":

@@ -49,7 +49,7 @@ namespace Tests.ImageUtilityLib
                 size = probe.MeasureString("WATERMARK", font);
             int expectedTop = location == "top" ? (int)size.Height * 2
                 : location == "BOTTOM" ? (int)(Height - size.Height)
-                : (int)(Height + size.Height) / 2;
+                : (int)(Height - size.Height) / 2;
 
             var image = (Bitmap)ImageUtility.ApplyWatermark("white.png", WhitePng(), "WATERMARK", ImageUtility.GetOpacity("100%"), Color.Black, font, location);
 
@@ -96,9 +96,10 @@ namespace Tests.ImageUtilityLib
 
         [Theory]
         [InlineData("out.gif", "Gif")]
-        [InlineData("out.GIF", "Bmp")]
+        [InlineData("out.GIF", "Gif")]
+        [InlineData("out.jpeg", "Jpeg")]
         [InlineData("out", "Bmp")]
-        public void GetImageFormat_MatchesTheExtensionCaseSensitively(string fileName, string expected)
+        public void GetImageFormat_MatchesTheExtensionIgnoringCase(string fileName, string expected)
         {
             Assert.Equal(expected, ImageUtility.GetImageFormat(fileName).ToString());
         }
