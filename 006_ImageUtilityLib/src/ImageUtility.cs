@@ -148,8 +148,7 @@ namespace ImageUtilityLib
         public static ImageFormat GetImageFormat(string fileName)
         {
 
-            var pass = fileName;
-            var extension = System.IO.Path.GetExtension(pass);
+            var extension = System.IO.Path.GetExtension(fileName);
 
             // The match ignores case; a missing or unknown extension falls through to Bmp.
             switch (extension?.ToLowerInvariant())
