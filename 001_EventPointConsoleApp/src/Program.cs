@@ -67,9 +67,7 @@ namespace EventPoint.ConsoleApp
                 channelFactory.Close();
                 host.Close();
             }
-#pragma warning disable 0168
-            catch (Exception expection)
-#pragma warning restore 0168
+            catch (Exception)
             {
                 // A bare throw rethrows with the original stack trace.
                 throw;
