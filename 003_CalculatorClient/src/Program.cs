@@ -4,10 +4,10 @@ using AzureSample;
 namespace CalculatorClient {
    class Program {
       static void Main(string[] args) {
-         string serviceNamespace = "sb://calculator.servicebus.example/sample/calc/";
+         string serviceAddress = "sb://calculator.servicebus.example/sample/calc/";
          string issuerName = "sampleissuer";
          string issuerKey = "<issuer-key>";
-         AzureSample.CalculatorClient client = new AzureSample.CalculatorClient(serviceNamespace, issuerName, issuerKey);
+         AzureSample.CalculatorClient client = new AzureSample.CalculatorClient(serviceAddress, issuerName, issuerKey);
          // The call goes through the relay to the remote service; with 2.5 and 2.5 it prints
          // "Ans:5".
          double result = client.Channel.Add(2.5, 2.5);
